@@ -21,7 +21,7 @@ namespace Plugin.Extension.Tests
             logger.Information("Total {Sum}", 1.5m);
             logger.Error(new InvalidOperationException("printer offline"), "Receipt failed");
             logger.Error("No receipt");
-            logger.Fatal("Fatal");
+            logger.Fatal(new Exception("crash"), "Fatal");
             logger.Warning("Warning");
             logger.Debug("Debug");
             logger.Verbose("Verbose");
@@ -31,7 +31,7 @@ namespace Plugin.Extension.Tests
                 "[Info] Total 1,5",
                 "[Error] Receipt failed | printer offline",
                 "[Error] No receipt",
-                "[Warn] Fatal",
+                "[Error] Fatal | crash",
                 "[Warn] Warning",
                 "[Warn] Debug",
                 "[Warn] Verbose",

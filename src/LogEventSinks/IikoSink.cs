@@ -6,8 +6,8 @@ using Serilog.Events;
 namespace Plugin.Extension.LogEventSinks
 {
     /// <summary>
-    /// Serilog sink that forwards every event to the host terminal's plugin log; Fatal, Warning,
-    /// Debug and Verbose all land in the warning log.
+    /// Serilog sink that forwards every event to the host terminal's plugin log; Fatal lands in the
+    /// error log, while Warning, Debug and Verbose all land in the warning log.
     /// </summary>
     public class IikoSink : ILogEventSink
     {
@@ -25,9 +25,9 @@ namespace Plugin.Extension.LogEventSinks
             var message = logEvent.RenderMessage(this._formatProvider);
             // An error keeps its exception only when one is attached; otherwise the message alone
             // is logged.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
                 PluginContext.Log.Error(message, logEvent.Exception);
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
                 PluginContext.Log.Error(message);
             else if (logEvent.Level == LogEventLevel.Information)
                 PluginContext.Log.Info(message);
