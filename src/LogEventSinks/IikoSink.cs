@@ -22,7 +22,7 @@ namespace Plugin.Extension.LogEventSinks
         {
             // Rendering happens here, so a null provider falls back to Serilog's default
             // formatting.
-            var message = logEvent.RenderMessage(this._formatProvider);
+            var message = logEvent.RenderMessage(_formatProvider);
             // An error keeps its exception only when one is attached; otherwise the message alone
             // is logged.
             if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
